@@ -10,3 +10,19 @@ public class ApiResult : ApiResult<object>
     {
     }
 }
+
+public class ApiResult<T>
+{
+    public ApiResult(bool success, T data, string message, int code)
+    {
+        Success = success;
+        Data = data;
+        Message = message;
+        Code = code;
+    }
+
+    public bool Success { get; set; }
+    public T Data { get; set; }
+    public string Message { get; set; }
+    public int Code { get; set; }
+}
